@@ -1304,17 +1304,4 @@ namespace DalteLio
 
 
     }
-    #region "***Declare variable for data received"
-    /// <summary>
-    /// This is the shape of socket messages that contain "timer". Messages matched only by "stop"
-    /// are never deserialized.
-    /// </summary>
-    public class TCPResponse
-    {
-        public string type { get; set; } // Represents the message type, e.g., "timer"
-        public string MRN { get; set; }  // Represents the Medical Record Number
-        public long timer { get; set; }  // Represents the timer as a Unix timestamp in seconds
-
-    }
-    #endregion
 }

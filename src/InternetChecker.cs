@@ -1,4 +1,5 @@
 using RestSharp;
+using System.Configuration;
 using System.IO.Ports;
 using System.Windows.Forms;
 using Microsoft.Win32;
@@ -13,7 +14,12 @@ namespace DalteLio
     public static class InternetChecker
     {
         /// <summary>
-        /// Treats a successful ping to one public address within one second as being online.
+        /// The host pinged, read once from the config like ReProAPI.APIURL.
+        /// </summary>
+        public static string PingHost = ConfigurationManager.AppSettings["PingHost"];
+
+        /// <summary>
+        /// Treats a successful ping to the PingHost address within one second as being online.
         /// </summary>
         public static bool IsInternetAvailable()
         {
@@ -22,7 +28,7 @@ namespace DalteLio
                 using (Ping ping = new Ping())
                 {
                     // Networks that block ICMP report offline even when HTTP would work.
-                    PingReply reply = ping.Send("8.8.8.8", 1000);
+                    PingReply reply = ping.Send(PingHost, 1000);
                     return reply.Status == IPStatus.Success;
                 }
             }
