@@ -57,6 +57,8 @@ namespace DalteLio
             idleTimer.Elapsed += IdleTimer_Elapsed;
             idleTimer.AutoReset = true;
             this.KeyDown += new KeyEventHandler(Form1_KeyDown);
+            // The focus is always on a box or button, so the form sees their keys first.
+            this.KeyPreview = true;
 
             cancellationTokenSource = new CancellationTokenSource();
         }
@@ -167,7 +169,6 @@ namespace DalteLio
                 cancellationTokenSource?.Cancel();
                 idleTimer?.Dispose();
             }
-            base.OnFormClosing(e);
         }
         #region"***Timers"
         
@@ -343,6 +344,7 @@ namespace DalteLio
             RefreshLabelControl(ErrorScreen1, "", false);
             RefreshLabelControl(ErrorScreen2_TechnicianID, "", false);
             RefreshLabelControl(ErrorScreen2_PIN, "", false);
+            RefreshLabelControl(APIErrorScreen2, "", false);
             RefreshLabelControl(APIErrorScreen3, "", false);
             RefreshLabelControl(ErrorScreen3_NewPIN, "", false);
             RefreshLabelControl(ErrorScreen3_ConfirmPIN, "", false);
@@ -598,7 +600,7 @@ namespace DalteLio
                     if (string.IsNullOrEmpty(tbConfirmPIN.Texts))
                     {
                         RefreshButtonControl(btnSubmitScreen3, false);
-                        if(tbNewPIN.Texts.Length==0)
+                        if(tbConfirmPIN.Texts.Length==0)
                         RefreshLabelControl(ErrorScreen3_ConfirmPIN, "Please enter confirm PIN.", true);
                         if(!string.IsNullOrEmpty(tbNewPIN.Texts))
                         RefreshTextBoxControl(tbConfirmPIN, false);
@@ -626,15 +628,20 @@ namespace DalteLio
                             SetRegistry("CENTERID", oRes.data[0].Center_Id.ToString());
                             SetRegistry("ROOMNO", oRes.data[0].Room_No.ToString());
                             SetRegistry("TECHNAME", oRes.data[0].First_Name.ToString() ?? "");
+                            // The new PIN is set, so the server no longer asks for one.
+                            SetRegistry("SETNEWPIN", "0");
 
                             AllScreenVisible(false);
                             RefreshButtonControl(btnSubmitScreen3, false);
                             RefreshPanelControl(pScreen4);
                             idleTimer.Enabled = true;
                             idleTimer.Start();
+                            // As after a login, the start screen opens the socket connection.
+                            ConnectTCPClient();
                         }
                         else
                         {
+                            RefreshButtonControl(btnSubmitScreen3, false);
                             RefreshLabelControl(APIErrorScreen3, oRes.msg, true);
                             //Log
                             LogMessage(oRes.msg);
@@ -920,6 +927,10 @@ namespace DalteLio
                 {
                     try
                     {
+                        // A socket that serves the technician signed in before can't connect
+                        // again, so each try starts from a new client.
+                        client.Close();
+                        client = new TcpClient();
                         client.Connect(TCPIP, TCPPORT);
                         isConnected = true;
                         NetworkStream stream = client.GetStream();
@@ -1120,7 +1131,7 @@ namespace DalteLio
         #region"Reset Screens"
         /// <summary>
         /// While a request runs, the button text is replaced by the loader image. The false branch
-        /// always restores the text "SUBMIT", whatever the button showed before.
+        /// restores the text the button showed before, kept in its Tag.
         /// </summary>
         public void RefreshButtonControl(SAButton button,bool IsImageDisplay)
         {
@@ -1130,6 +1141,7 @@ namespace DalteLio
                 {
                     button.Invoke(new MethodInvoker(() =>
                     {
+                        if (button.Text.Length > 0) button.Tag = button.Text;
                         button.Text = "";
                         button.Image = DalteLio.Properties.Resources.Loader;
                     }));
@@ -1140,7 +1152,7 @@ namespace DalteLio
                     button.Invoke(new MethodInvoker(() =>
                     {
                         button.Image = null;
-                        button.Text = "SUBMIT";
+                        button.Text = button.Tag as string ?? button.Text;
                     }));
                 }
             }
@@ -1149,11 +1161,15 @@ namespace DalteLio
 
             }
         }
+        /// <summary>
+        /// Marshalled through the form: a label hidden since start has no handle yet, and Mono then
+        /// runs lbl.Invoke on the calling worker, which becomes the label's owner thread.
+        /// </summary>
         public void RefreshLabelControl(Label lbl, string Message, bool IsDiplay)
         {
             try
             {
-                lbl.Invoke(new MethodInvoker(() =>
+                this.Invoke(new MethodInvoker(() =>
                 {
                     lbl.Text = Message;
                     lbl.Visible = IsDiplay;
