@@ -55,7 +55,7 @@ namespace DalteLio.Tests
             process.WaitForExit(5000);
         }
 
-        private static int FreePort()
+        public static int FreePort()
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
             listener.Start();
@@ -114,10 +114,27 @@ namespace DalteLio.Tests
         /// <summary>Fills the box and releases a key in it, as typing does.</summary>
         public void Type(string box, string text, Keys key = Keys.None) => Do(() =>
         {
-            var tb = Get<SATextBox>(box);
-            tb.Texts = text;
-            typeof(Control).GetMethod("OnKeyUp", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(tb, new object[] { new KeyEventArgs(key) });
+            Get<SATextBox>(box).Texts = text;
+            Raise(box, "OnKeyUp", new KeyEventArgs(key));
         });
+
+        public void SignIn(string id, string pin)
+        {
+            Type("tbLoginTechnicianID", id, Keys.Return);
+            Type("tbLoginPIN", pin, Keys.Return);
+        }
+
+        /// <summary>Hands a key press in the control to Windows Forms, which offers it to the form first.</summary>
+        public void Press(string control, Keys key) => Do(() =>
+        {
+            var c = Get<Control>(control);
+            object[] message = { System.Windows.Forms.Message.Create(c.Handle, 0x100, (IntPtr)key, IntPtr.Zero) };
+            typeof(Control).GetMethod("ProcessKeyMessage", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(c, message);
+        });
+
+        /// <summary>Calls a control's protected On... method, as Windows Forms does for an event.</summary>
+        public void Raise(string control, string method, EventArgs args) => Do(() =>
+            typeof(Control).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Get<Control>(control), new object[] { args }));
 
         /// <summary>The label's text while it is shown, else empty.</summary>
         public string Message(string label) => On(() => Get<Label>(label).Visible ? Get<Label>(label).Text : "");
@@ -137,6 +154,9 @@ namespace DalteLio.Tests
                 Thread.Sleep(50);
             }
         }
+
+        /// <summary>Whether the program's UI thread has ended within the time.</summary>
+        public bool Ended(int milliseconds) => ui.Join(milliseconds);
 
         public void Dispose()
         {
