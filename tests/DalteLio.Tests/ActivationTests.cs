@@ -26,7 +26,8 @@ namespace DalteLio.Tests
                 app.WaitForMessage("APIErrorScreen1", "Invalid activation code.");
                 Assert.Equal("pScreen1", app.Screen);
                 Assert.Null(Client.Stored("ACTIVATIONCODE"));
-                Assert.EndsWith(" - Invalid activation code.", File.ReadAllLines(Client.LogPath)[File.ReadAllLines(Client.LogPath).Length - 1]);
+                string[] log = File.ReadAllLines(Client.LogPath);
+                Assert.EndsWith(" - Invalid activation code.", log[log.Length - 1]);
             }
         }
     }

@@ -88,13 +88,18 @@ namespace DalteLio.Tests
             Exception failed = null;
             ui = new Thread(() =>
             {
-              try {
-                Program.SetRegistry("FreshLogin", "YES");
-                Form = new Form1();
-                if (backend != null) Form.TCPPort = backend.TcpPort.ToString();
-                Form.Shown += (s, e) => shown.Set();
-                Application.Run(Form);
-              } catch (Exception e) { failed = e; }
+                try
+                {
+                    Program.SetRegistry("FreshLogin", "YES");
+                    Form = new Form1();
+                    if (backend != null) Form.TCPPort = backend.TcpPort.ToString();
+                    Form.Shown += (s, e) => shown.Set();
+                    Application.Run(Form);
+                }
+                catch (Exception e)
+                {
+                    failed = e;
+                }
             });
             ui.SetApartmentState(ApartmentState.STA);
             ui.Start();

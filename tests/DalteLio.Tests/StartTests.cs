@@ -36,15 +36,17 @@ namespace DalteLio.Tests
         }
 
         [Fact]
-        public void ClosePictureAndEscapeMinimiseAndClosingEnds()
+        public void EscapeAndClosePictureMinimiseAndClosingEnds()
         {
+            using (var app = new Client(null))
+            {
+                app.Press("tbActivationCode", Keys.Escape);
+                Client.Wait(() => app.On(() => app.Form.WindowState) == FormWindowState.Minimized, "minimised by Escape");
+            }
             using (var app = new Client(null))
             {
                 app.Raise("pictureBox23", "OnClick", System.EventArgs.Empty);
                 Client.Wait(() => app.On(() => app.Form.WindowState) == FormWindowState.Minimized, "minimised by the close picture");
-                app.Do(() => app.Form.WindowState = FormWindowState.Normal);
-                app.Press("tbActivationCode", Keys.Escape);
-                Client.Wait(() => app.On(() => app.Form.WindowState) == FormWindowState.Minimized, "minimised by Escape");
                 app.Do(() => app.Form.Close());
                 Assert.True(app.Ended(10000));
             }
