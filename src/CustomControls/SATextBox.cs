@@ -207,9 +207,7 @@ namespace SocketApplication.CustomControls
 
         private void UpdateRegion()
         {
-            if (Width <= 0 || Height <= 0) return;
-            using (GraphicsPath path = SAButton.RoundedPath(new RectangleF(0, 0, Width, Height), borderRadius))
-                Region = new Region(path);
+            SAButton.RoundRegion(this, borderRadius);
         }
         #endregion
     }

@@ -12,7 +12,7 @@ namespace DalteLio.Tests
             using (var backend = new Backend())
             using (var app = new Client(backend, Client.Activated))
             {
-                app.SignIn("101", "1234");
+                app.SignInToStart();
                 backend.WaitForLine("connect 101");
                 app.Do(() => app.Form.WindowState = FormWindowState.Minimized);
                 Client.Wait(() => app.On(() => app.Form.WindowState) == FormWindowState.Minimized, "minimised");
@@ -35,7 +35,7 @@ namespace DalteLio.Tests
             using (var backend = new Backend())
             using (var app = new Client(backend, Client.Activated))
             {
-                app.SignIn("101", "1234");
+                app.SignInToStart();
                 backend.WaitForLine("connect 101");
                 backend.Send("timer 101 MRN-8 60");
                 app.WaitForScreen("pScreen7");

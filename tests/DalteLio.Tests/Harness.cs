@@ -129,6 +129,13 @@ namespace DalteLio.Tests
             Type("tbLoginPIN", pin, Keys.Return);
         }
 
+        /// <summary>Signs technician 101 in and waits for the start screen.</summary>
+        public void SignInToStart()
+        {
+            SignIn("101", "1234");
+            WaitForScreen("pScreen4");
+        }
+
         /// <summary>Hands a key press in the control to Windows Forms, which offers it to the form first.</summary>
         public void Press(string control, Keys key) => Do(() =>
         {

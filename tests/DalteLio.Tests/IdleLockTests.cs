@@ -12,8 +12,7 @@ namespace DalteLio.Tests
             using (var backend = new Backend())
             using (var app = new Client(backend, Client.Activated))
             {
-                app.SignIn("101", "1234");
-                app.WaitForScreen("pScreen4");
+                app.SignInToStart();
                 app.Do(() => app.Form.idleTimer.Interval = 300);
                 app.WaitForScreen("pScreen8");
                 app.Do(() => app.Form.idleTimer.Interval = app.Form.IdleTimeLimit);

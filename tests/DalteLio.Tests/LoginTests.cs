@@ -15,8 +15,7 @@ namespace DalteLio.Tests
             using (var backend = new Backend())
             using (var app = new Client(backend, Client.Activated))
             {
-                app.SignIn("101", "1234");
-                app.WaitForScreen("pScreen4");
+                app.SignInToStart();
                 Assert.Equal("101", Client.Stored("TECHNICIANID"));
                 Assert.Equal("0", Client.Stored("SETNEWPIN"));
                 Assert.Equal("R-12", Client.Stored("ROOMNO"));
@@ -36,8 +35,7 @@ namespace DalteLio.Tests
             {
                 int port = Backend.FreePort();
                 app.Form.TCPPort = port.ToString();
-                app.SignIn("101", "1234");
-                app.WaitForScreen("pScreen4");
+                app.SignInToStart();
                 Thread.Sleep(1000);
                 var listener = new TcpListener(IPAddress.Loopback, port);
                 listener.Start();

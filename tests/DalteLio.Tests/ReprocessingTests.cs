@@ -12,8 +12,7 @@ namespace DalteLio.Tests
             using (var backend = new Backend())
             using (var app = new Client(backend, Client.Activated))
             {
-                app.SignIn("101", "1234");
-                app.WaitForScreen("pScreen4");
+                app.SignInToStart();
                 app.Click("btnStartReProcessing");
                 Assert.Equal("pScreen5", app.Screen);
                 app.Click("btnSubmitScreen5");
@@ -34,8 +33,7 @@ namespace DalteLio.Tests
             using (var backend = new Backend())
             using (var app = new Client(backend, Client.Activated))
             {
-                app.SignIn("101", "1234");
-                app.WaitForScreen("pScreen4");
+                app.SignInToStart();
                 Program.SetRegistry("TECHNICIANID", "999");
                 app.Click("btnStartReProcessing");
                 app.Type("tbPatiendMRN", "56", Keys.Return);
