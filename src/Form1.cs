@@ -605,7 +605,14 @@ namespace DalteLio
                         if(!string.IsNullOrEmpty(tbNewPIN.Texts))
                         RefreshTextBoxControl(tbConfirmPIN, false);
                     }
-                    if (!string.IsNullOrEmpty(tbNewPIN.Texts) && !string.IsNullOrEmpty(tbConfirmPIN.Texts))
+                    // Enter in the confirm box submits before its key check runs, so the two boxes
+                    // are compared here too, and a mismatch is not sent.
+                    else if (!string.IsNullOrEmpty(tbNewPIN.Texts) && tbNewPIN.Texts != tbConfirmPIN.Texts)
+                    {
+                        RefreshButtonControl(btnSubmitScreen3, false);
+                        RefreshLabelControl(ErrorScreen3_ConfirmPIN, "New PIN and Confirm PIN does not match.", true);
+                    }
+                    else if (!string.IsNullOrEmpty(tbNewPIN.Texts) && !string.IsNullOrEmpty(tbConfirmPIN.Texts))
                     {
                         // API call
                         string CenterID = GetRegistry("CENTERID");
@@ -951,6 +958,9 @@ namespace DalteLio
                     }
                     catch (Exception ex)
                     {
+                        // When the server closes the socket straight after the connect, the
+                        // connect message can't be written: that try has failed too.
+                        isConnected = false;
                         LogMessage("Connection failed: " + ex.Message + " Retrying in 10 seconds...");
                         // Wait for 10 seconds before retrying
                         Thread.Sleep(TimeSpan.FromSeconds(10));
@@ -1005,9 +1015,10 @@ namespace DalteLio
                     bool isWritable = client.Client.Poll(1000, SelectMode.SelectWrite);
                     bool isDataAvailable = client.Client.Available > 0;
 
-                    // Both polls wait up to 1000 microseconds each. The result is true unless the
-                    // socket is readable with data waiting, or it is writable.
-                    return !(isReadable && isDataAvailable) || isWritable;
+                    // Both polls wait up to 1000 microseconds each. A socket that is readable with
+                    // no data waiting has been closed by the peer; any other is connected while it
+                    // is writable.
+                    return !(isReadable && !isDataAvailable) && isWritable;
                 }
             }
             catch (SocketException)
@@ -1025,6 +1036,7 @@ namespace DalteLio
         {
             byte[] buffer = new byte[1024];  // Buffer to read data
             StringBuilder sb = new StringBuilder();
+            string pending = "";
             try
             {
                 while (!cancellationTokenSource.Token.IsCancellationRequested)
@@ -1047,8 +1059,13 @@ namespace DalteLio
                         DataReceived?.Invoke(receivedData);
 
                         // Check if keyword 'timer' is present      
-                        if (!string.IsNullOrEmpty(receivedData))
+                        // One read can hold part of a message or several: each message ends at its
+                        // closing brace, and what follows the last one waits for the next read.
+                        pending += receivedData;
+                        while (pending.Contains("}"))
                         {
+                            receivedData = pending.Substring(0, pending.IndexOf('}') + 1);
+                            pending = pending.Substring(receivedData.Length);
                             sb.Append("1126-");
                             // The check is case-insensitive and "timer" is tested before "stop". A
                             // message containing both words is handled as a start.
@@ -1116,6 +1133,14 @@ namespace DalteLio
                                 Task.Run(()=>OpenFormFromThread());
                             }
                         }
+                    }
+                    else
+                    {
+                        // The server closed the socket, and every read now returns 0 at once: unless
+                        // the form is closing, a new connection and listener take over from this one.
+                        if (!cancellationTokenSource.Token.IsCancellationRequested)
+                            ConnectTCPClient();
+                        break;
                     }
                 }
             }

@@ -43,7 +43,11 @@ namespace DalteLio
                     SetRegistry("FreshLogin", "YES");
                     Application.Run(new Form1());
                 }
-                catch { }
+                catch (Exception ex)
+                {
+                    // A failure of the form is shown before the program closes.
+                    MessageBox.Show(ex.Message, "RePro DX", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
                 finally
                 {
                     // Runs on the thread that created the mutex, which is the only thread allowed

@@ -17,6 +17,7 @@ namespace DalteLio
         /// </summary>
         public static string APIURL = ConfigurationManager.AppSettings["APIURL"];
         public static string NoInternetMsg = "Please check your internet connection.";
+        public static string EmptyAnswerMsg = "The server sent an empty answer.";
 
 
         /*
@@ -37,7 +38,7 @@ namespace DalteLio
                     {
                         MaxTimeout = -1,
                     };
-                    var client = new RestClient(options);
+                    using var client = new RestClient(options);
 
                     var request = new RestRequest("", Method.Post);
 
@@ -56,8 +57,9 @@ namespace DalteLio
                     var response = client.ExecuteAsync(request).GetAwaiter().GetResult();
 
                     // The deserialized object replaces the pre-built one, so status and msg come
-                    // only from the server's JSON here.
-                    objResponse = JsonConvert.DeserializeObject<VerifyActivationCode_Response>(response.Content);
+                    // only from the server's JSON here. An empty body deserializes to null, and
+                    // goes to the catch below.
+                    objResponse = JsonConvert.DeserializeObject<VerifyActivationCode_Response>(response.Content) ?? throw new JsonException(EmptyAnswerMsg);
                 }
                 else
                 {
@@ -95,7 +97,7 @@ namespace DalteLio
                     {
                         MaxTimeout = -1,
                     };
-                    var client = new RestClient(options);
+                    using var client = new RestClient(options);
 
                     var request = new RestRequest("", Method.Post);
 
@@ -110,7 +112,7 @@ namespace DalteLio
 
                     var response = client.ExecuteAsync(request).GetAwaiter().GetResult();
 
-                    objResponse = JsonConvert.DeserializeObject<VerifyTechnician_Response>(response.Content);
+                    objResponse = JsonConvert.DeserializeObject<VerifyTechnician_Response>(response.Content) ?? throw new JsonException(EmptyAnswerMsg);
                 }
                 else
                 {
@@ -144,7 +146,7 @@ namespace DalteLio
                     {
                         MaxTimeout = -1,
                     };
-                    var client = new RestClient(options);
+                    using var client = new RestClient(options);
 
                     var request = new RestRequest("", Method.Post);
 
@@ -157,7 +159,7 @@ namespace DalteLio
 
                     var response = client.ExecuteAsync(request).GetAwaiter().GetResult();
 
-                    objResponse = JsonConvert.DeserializeObject<SetNewPIN_Response>(response.Content);
+                    objResponse = JsonConvert.DeserializeObject<SetNewPIN_Response>(response.Content) ?? throw new JsonException(EmptyAnswerMsg);
                 }
                 else
                 {
@@ -191,7 +193,7 @@ namespace DalteLio
                     {
                         MaxTimeout = -1,
                     };
-                    var client = new RestClient(options);
+                    using var client = new RestClient(options);
 
                     var request = new RestRequest("", Method.Post);
 
@@ -204,7 +206,7 @@ namespace DalteLio
 
                     var response = client.ExecuteAsync(request).GetAwaiter().GetResult();
 
-                    objResponse = JsonConvert.DeserializeObject<AddPatientMRN_Response>(response.Content);
+                    objResponse = JsonConvert.DeserializeObject<AddPatientMRN_Response>(response.Content) ?? throw new JsonException(EmptyAnswerMsg);
                 }
                 else
                 {

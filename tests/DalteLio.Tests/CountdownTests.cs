@@ -1,4 +1,9 @@
+using System;
 using System.Drawing;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -46,6 +51,39 @@ namespace DalteLio.Tests
                 Assert.Equal(0, app.On(() => ring.Maximum));
                 Assert.Equal("", app.Message("lPatientMRN"));
                 Assert.Equal(0, Form1.remainingSeconds);
+            }
+        }
+
+        [Fact]
+        public void MessagesSplitOrJoinedInReadsAreEachHandled()
+        {
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                using (var backend = new Backend())
+                using (var app = new Client(backend, Client.Activated))
+                {
+                    app.Form.TCPPort = ((IPEndPoint)listener.LocalEndpoint).Port.ToString();
+                    app.SignInToStart();
+                    var accepted = listener.AcceptTcpClientAsync();
+                    Assert.True(accepted.Wait(15000), "no connection");
+                    var stream = accepted.Result.GetStream();
+                    stream.Read(new byte[256], 0, 256);
+                    long end = DateTimeOffset.UtcNow.ToUnixTimeSeconds() + 60;
+                    Action<string> send = text => { stream.Write(Encoding.UTF8.GetBytes(text), 0, text.Length); Thread.Sleep(300); };
+                    send("{\"type\":\"timer\",\"MRN\":\"MRN-5\",\"ti");
+                    send("mer\":" + end + "}");
+                    app.WaitForScreen("pScreen7");
+                    Assert.Equal("MRN: MRN-5", app.Message("lPatientMRN"));
+                    send("{\"type\":\"stop\"}{\"type\":\"timer\",\"MRN\":\"MRN-6\",\"timer\":" + end + "}");
+                    app.WaitForMessage("lPatientMRN", "MRN: MRN-6");
+                    app.WaitForScreen("pScreen7");
+                }
+            }
+            finally
+            {
+                listener.Stop();
             }
         }
     }

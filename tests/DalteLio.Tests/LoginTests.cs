@@ -41,11 +41,16 @@ namespace DalteLio.Tests
                 listener.Start();
                 try
                 {
-                    var accepted = listener.AcceptTcpClientAsync();
-                    Assert.True(accepted.Wait(15000), "no connection retried");
-                    var buffer = new byte[256];
-                    int read = accepted.Result.GetStream().Read(buffer, 0, buffer.Length);
-                    Assert.Equal("{\"type\":\"connect\", \"technician_id\":101}", Encoding.UTF8.GetString(buffer, 0, read));
+                    for (int connection = 0; connection < 2; connection++)
+                    {
+                        var accepted = listener.AcceptTcpClientAsync();
+                        Assert.True(accepted.Wait(15000), "no connection retried");
+                        var buffer = new byte[256];
+                        int read = accepted.Result.GetStream().Read(buffer, 0, buffer.Length);
+                        Assert.Equal("{\"type\":\"connect\", \"technician_id\":101}", Encoding.UTF8.GetString(buffer, 0, read));
+                        // The server closing the socket is followed by a new connection.
+                        if (connection == 0) accepted.Result.Close();
+                    }
                 }
                 finally
                 {
@@ -100,6 +105,19 @@ namespace DalteLio.Tests
                 ReProAPI.APIURL = $"http://127.0.0.1:{backend.TcpPort + 1}/api";
                 app.Click("btnSubmitScreen2");
                 Client.Wait(() => app.Message("APIErrorScreen2").StartsWith("Error: "), "an Error: message");
+                var empty = new HttpListener();
+                empty.Prefixes.Add($"http://127.0.0.1:{backend.TcpPort + 1}/");
+                empty.Start();
+                try
+                {
+                    empty.GetContextAsync().ContinueWith(request => { request.Result.Response.StatusCode = 500; request.Result.Response.Close(); });
+                    app.Click("btnSubmitScreen2");
+                    app.WaitForMessage("APIErrorScreen2", "Error: The server sent an empty answer.");
+                }
+                finally
+                {
+                    empty.Close();
+                }
             }
         }
     }

@@ -14,10 +14,13 @@ namespace DalteLio.Tests
                 {
                     app.SignIn("102", "0000");
                     app.WaitForScreen("pScreen3");
-                    app.Type("tbNewPIN", "5678", Keys.Return);
-                    app.Type("tbConfirmPIN", "5679");
+                    app.Type("tbNewPIN", "5677", Keys.Return);
+                    app.Type("tbConfirmPIN", "5678", Keys.Return);
+                    Client.Wait(() => app.On(() => app.Get<Button>("btnSubmitScreen3").Image) == null, "the submit handled");
+                    Assert.Equal("pScreen3", app.Screen);
                     Assert.Equal("New PIN and Confirm PIN does not match.", app.Message("ErrorScreen3_ConfirmPIN"));
                     Assert.False(app.On(() => app.Get<Button>("btnSubmitScreen3").Enabled));
+                    app.Type("tbNewPIN", "5678");
                     app.Type("tbConfirmPIN", "5678", Keys.Return);
                     app.WaitForScreen("pScreen4");
                     Assert.True(app.Form.idleTimer.Enabled);
