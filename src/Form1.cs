@@ -143,7 +143,7 @@ namespace DalteLio
         private void Form1_KeyDown(object sender, KeyEventArgs e)
         {
             // Any key press restarts the full 30-minute idle period.
-            idleTimer.Stop(); ;
+            idleTimer.Stop();
             idleTimer.Start();
             if (e.KeyCode == Keys.Escape)
             {
@@ -617,13 +617,10 @@ namespace DalteLio
                         // API call
                         string CenterID = GetRegistry("CENTERID");
                         string TechnicianID = GetRegistry("TECHNICIANID");
-                        string SetNewPin = GetRegistry("SETNEWPIN");
                         int iCenterID = 0;
                         int iTechnicianID = 0;
-                        int iSetNewPin = 0;
                         int.TryParse(CenterID, out iCenterID);
                         int.TryParse(TechnicianID, out iTechnicianID);
-                        int.TryParse(SetNewPin, out iSetNewPin);
 
                         // Only the new PIN is sent. The confirm value is compared on the client
                         // only.
@@ -758,15 +755,12 @@ namespace DalteLio
                         // API call
                         string CenterID = GetRegistry("CENTERID");
                         string TechnicianID = GetRegistry("TECHNICIANID");
-                        string SetNewPin = GetRegistry("SETNEWPIN");
                         int iCenterID = 0;
                         int iTechnicianID = 0;
-                        int iSetNewPin = 0;
                         int.TryParse(CenterID, out iCenterID);
                         int.TryParse(TechnicianID, out iTechnicianID);
-                        int.TryParse(SetNewPin, out iSetNewPin);
-                        AddPatientMRN_Request oReq1 = new AddPatientMRN_Request() { CenterID = iCenterID, TechnicianID = iTechnicianID, PatientMRN = tbPatiendMRN.Texts };
-                        AddPatientMRN_Response oRes = ReProAPI.AddPatientMRN_ExecuteAPI(oReq1);
+                        AddPatientMRN_Request oReq = new AddPatientMRN_Request() { CenterID = iCenterID, TechnicianID = iTechnicianID, PatientMRN = tbPatiendMRN.Texts };
+                        AddPatientMRN_Response oRes = ReProAPI.AddPatientMRN_ExecuteAPI(oReq);
                         // The server message is logged for every MRN submission, whether it
                         // succeeded or failed.
                         LogMessage($"MRN Submit: {oRes.msg}");
@@ -925,8 +919,8 @@ namespace DalteLio
             try
             {
                 bool isConnected = false;
-                int TCPPORT = 0;
-                int.TryParse(TCPPort, out TCPPORT);
+                int iTCPPort = 0;
+                int.TryParse(TCPPort, out iTCPPort);
 
                 // The loop retries every 10 seconds until the connect succeeds, so it blocks
                 // whichever thread calls it. The login handler calls it from a Task.Run worker.
@@ -938,7 +932,7 @@ namespace DalteLio
                         // again, so each try starts from a new client.
                         client.Close();
                         client = new TcpClient();
-                        client.Connect(TCPIP, TCPPORT);
+                        client.Connect(TCPIP, iTCPPort);
                         isConnected = true;
                         NetworkStream stream = client.GetStream();
                         // The listener runs on a background thread so it does not keep the process
