@@ -73,8 +73,8 @@ namespace DalteLio
             {
                 // The values are written under HKCU, so each Windows user has a separate
                 // activation state.
-                string CompanyName = "SOFTWARE\\" + "GALRATOActivationCode";
-                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(CompanyName))
+                string SoftwarePath = "SOFTWARE\\" + "GALRATOActivationCode";
+                using (RegistryKey rk = Registry.CurrentUser.CreateSubKey(SoftwarePath))
                 {
                     // Registry errors are swallowed, so a failed write leaves the earlier value in
                     // place with no notice.
